@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+
+namespace AuditionAmpCS
+{
+	//AmpÈÖçÏã†Ìè¨Îß∑ÂàÜÊûêÂô®
+	class AmpFile
+	{
+		List<AmpHeader> ampFileList = new List<AmpHeader>();
+		List<string> ampStringFileList = new List<string>();
+		public struct AmpHeader
+		{
+			public long dwIndex;
+			public long dwTbmSize;
+			public long dwStartOffset;
+			public string szAbmName;
+		};
+
+		//Âä†ËΩΩAmpÈÖçÁΩÆÊñá‰ª∂
+		public bool LoadAmp(string szAmpFile)
+		{
+			FileStream Amp;
+			try
+			{
+				Amp = File.Open(szAmpFile, FileMode.Open);
+			}
+			catch
+			{
+				return false;
+			}
+			using (BinaryReader read = new BinaryReader(Amp))
+			{
+				read.BaseStream.Seek(0x50, SeekOrigin.Begin);
+				uint dwAmpNum = read.ReadUInt32();
+
+				// The index is dwAmpNum fixed 0x48-byte records at the end of the file, so 10
+				// entries means seeking 720 bytes back from the end.
+				uint dwTotalAmpSize = dwAmpNum * 0x48;
+
+				//‰ªéÂ∞æÈÉ®ÂºÄÂßãÂÆö‰Ωç
+				read.BaseStream.Seek(-dwTotalAmpSize, SeekOrigin.End);
+				//Ëß£ÊûêÊñá‰ª∂
+				for (int i = 0; i < dwAmpNum; i++)
+				{
+					AmpHeader ampHeader = new AmpHeader();
+					ampHeader.dwIndex = read.ReadUInt32();
+					byte[] szArmName = read.ReadBytes(0x20);
+					// Names are NUL-padded to 32 bytes. Every NUL is removed so lookups compare
+					// the bare name.
+					ampHeader.szAbmName = Encoding.ASCII.GetString(szArmName).Replace("\0", String.Empty);
+					ampHeader.dwTbmSize = read.ReadUInt32();
+					ampHeader.dwStartOffset = read.ReadUInt32();
+					ampFileList.Add(ampHeader);
+					ampStringFileList.Add(ampHeader.szAbmName);
+					// Skip the remaining 0x1C bytes so each record totals 0x48: 4 + 0x20 + 4 + 4 +
+					// 0x1C = 72.
+					read.BaseStream.Seek(0x1C, SeekOrigin.Current);
+
+				}
+			}
+			return true;
+		}
+
+		//Âà§Êñ≠Á¥†ÊùêÊòØÂê¶Â≠òÂú®
+		public bool IsTBMExist(string szTbmFileName)
+		{
+			// The match is exact and case-sensitive. Names from every earlier LoadAmp call stay in
+			// the list.
+			return ampStringFileList.Contains(szTbmFileName);
+		}
+	}
+}
