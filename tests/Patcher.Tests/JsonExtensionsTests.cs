@@ -1,5 +1,4 @@
 using Newtonsoft.Json.Linq;
-using Patcher;
 using Xunit;
 
 namespace Patcher.Tests

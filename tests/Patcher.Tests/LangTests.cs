@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
-using Patcher;
 using Xunit;
 
 namespace Patcher.Tests
