@@ -24,7 +24,7 @@ namespace AuditionAmpCS
 			FileStream Amp;
 			try
 			{
-				Amp = File.Open(szAmpFile, FileMode.Open);
+				Amp = File.Open(szAmpFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 			}
 			catch
 			{

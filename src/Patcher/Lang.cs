@@ -87,7 +87,7 @@ namespace Patcher
 				dict["DOWNLOADING_LABEL"] = "Downloading";
 				dict["PACKAGEFILECHECK_ERROR"] = "An error occurred while checking the game files.\n{0}\nTry check files again?";
                 dict["PACKAGEFILECHECK_ERROR2"] = "An error occurred while checking the game files (Code 2)\n{0}\nTry check files again?";
-                dict["PACKAGEINFO_ERROR"] = "The internet requires a login!\nAfter successfully logging in, close Patcher and run again.";
+                dict["PACKAGEINFO_ERROR"] = "An error occurred while checking for updates.\nPlease check your internet connection!!";
 				dict["CRCCHECK_LABEL"] = "Verify the authenticity of files";
 				dict["PATCHCOMPLETE_LABEL"] = "Ready to Start Game ({0})";
 				dict["SELFUPDATE_RESTARTING_LABEL"] = "Please wait. Restarting patcher in {0} Second(s)";
@@ -129,7 +129,7 @@ namespace Patcher
                 dict["CONFIG_CHECKFILES_FAIL_LABEL2"] = "There was a problem fetching the file list!";
                 dict["CONFIG_CHECKFILES_FAIL_ALERT2"] = "There was a problem fetching the file list.  Please try again";
                 dict["CONFIG_CHECKFILES_COMPLETE"] = "Inspection completed. Complete game file.";
-				dict["CONFIG_CHECKFILES_COMPLETE2"] = "Inspection completed. Complete game file.";
+				dict["CONFIG_CHECKFILES_COMPLETE2"] = "Inspection completed. Complete add-on game file.";
                 dict["CONFIG_MENU2_DESCRIPT"] = "Downloading add-on game files to reduce the delay of loading music files within the game.  Proceed to download all the music files stored in the device in advance.";
                 dict["CONFIG_MENU3_DESCRIPT"] = "When encountering certain issues within the game or error notifications, game files can be fixed for the problem.";
                 dict["CONFIG_MENU4_DESCRIPT"] = "Loading files using 'Ram Cache' for players who have lag symptoms while playing games.";

@@ -50,6 +50,10 @@ namespace Patcher.Tests
 			string output;
 			Assert.Equal(0, RunAmp(out output, path, "avatar.tbm", "missing.tbm", "AVATAR.TBM"));
 			Assert.Equal("avatar.tbm: found\nmissing.tbm: not found\nAVATAR.TBM: not found\n", output.Replace("\r", ""));
+
+			// An index that another reader holds open is still read.
+			using (File.OpenRead(path))
+				Assert.Equal(0, RunAmp(out output, path, "avatar.tbm"));
 		}
 
 		[Fact]
