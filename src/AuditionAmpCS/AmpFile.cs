@@ -5,7 +5,7 @@ using System.Text;
 
 namespace AuditionAmpCS
 {
-	//AmpÈÖçÏã†Ìè¨Îß∑ÂàÜÊûêÂô®
+	//Amp配신포맷分析器
 	class AmpFile
 	{
 		List<AmpHeader> ampFileList = new List<AmpHeader>();
@@ -18,7 +18,7 @@ namespace AuditionAmpCS
 			public string szAbmName;
 		};
 
-		//Âä†ËΩΩAmpÈÖçÁΩÆÊñá‰ª∂
+		//加载Amp配置文件
 		public bool LoadAmp(string szAmpFile)
 		{
 			FileStream Amp;
@@ -39,9 +39,9 @@ namespace AuditionAmpCS
 				// entries means seeking 720 bytes back from the end.
 				uint dwTotalAmpSize = dwAmpNum * 0x48;
 
-				//‰ªéÂ∞æÈÉ®ÂºÄÂßãÂÆö‰Ωç
+				//从尾部开始定位
 				read.BaseStream.Seek(-dwTotalAmpSize, SeekOrigin.End);
-				//Ëß£ÊûêÊñá‰ª∂
+				//解析文件
 				for (int i = 0; i < dwAmpNum; i++)
 				{
 					AmpHeader ampHeader = new AmpHeader();
@@ -63,7 +63,7 @@ namespace AuditionAmpCS
 			return true;
 		}
 
-		//Âà§Êñ≠Á¥†ÊùêÊòØÂê¶Â≠òÂú®
+		//判断素材是否存在
 		public bool IsTBMExist(string szTbmFileName)
 		{
 			// The match is exact and case-sensitive. Names from every earlier LoadAmp call stay in
