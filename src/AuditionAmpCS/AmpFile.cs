@@ -15,7 +15,7 @@ namespace AuditionAmpCS
 			public long dwIndex;
 			public long dwTbmSize;
 			public long dwStartOffset;
-			public string szAbmName;
+			public string szTbmName;
 		};
 
 		//加载Amp配置文件
@@ -46,14 +46,14 @@ namespace AuditionAmpCS
 				{
 					AmpHeader ampHeader = new AmpHeader();
 					ampHeader.dwIndex = read.ReadUInt32();
-					byte[] szArmName = read.ReadBytes(0x20);
+					byte[] szTbmName = read.ReadBytes(0x20);
 					// Names are NUL-padded to 32 bytes. Every NUL is removed so lookups compare
 					// the bare name.
-					ampHeader.szAbmName = Encoding.ASCII.GetString(szArmName).Replace("\0", String.Empty);
+					ampHeader.szTbmName = Encoding.ASCII.GetString(szTbmName).Replace("\0", String.Empty);
 					ampHeader.dwTbmSize = read.ReadUInt32();
 					ampHeader.dwStartOffset = read.ReadUInt32();
 					ampFileList.Add(ampHeader);
-					ampStringFileList.Add(ampHeader.szAbmName);
+					ampStringFileList.Add(ampHeader.szTbmName);
 					// Skip the remaining 0x1C bytes so each record totals 0x48: 4 + 0x20 + 4 + 4 +
 					// 0x1C = 72.
 					read.BaseStream.Seek(0x1C, SeekOrigin.Current);
