@@ -297,22 +297,22 @@ namespace Patcher
         /// order. For example, Text("TITLE_TEXT", "1", "2") gives "Ver 1.2". Extra arguments that
         /// have no placeholder are ignored.
         /// </summary>
-        public static string Text(string text, params string[] myArr)
+        public static string Text(string key, params string[] args)
         {
             StringBuilder tmpBuilder = new StringBuilder();
             try
             {
                 // An unknown key throws KeyNotFoundException. The catch below then returns the key
                 // itself, so a missing translation shows its key instead of crashing.
-                tmpBuilder.Append(dict[text]);
-                if (myArr.Length > 0)
+                tmpBuilder.Append(dict[key]);
+                if (args.Length > 0)
                 {
-                    for (int i = 0; i < myArr.Length; i++)
+                    for (int i = 0; i < args.Length; i++)
                     {
                         // This replaces every occurrence of "{i}", so a placeholder repeated in
                         // one message is filled each time. An argument whose text contains "{n}"
                         // can itself be replaced by a later pass.
-                        tmpBuilder.Replace("{" + i + "}", myArr[i].ToString());
+                        tmpBuilder.Replace("{" + i + "}", args[i].ToString());
                     }
                 }
             }
@@ -320,7 +320,7 @@ namespace Patcher
             {
                 // Every exception in the try block lands here, including the lookup failure
                 // described above.
-                tmpBuilder.Append(text);
+                tmpBuilder.Append(key);
             }
             return tmpBuilder.ToString();
         }
