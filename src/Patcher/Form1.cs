@@ -14,7 +14,7 @@ namespace Patcher
         /// <summary>
         /// The client language, "th" or "en", from the second line of VERSION.CFG. Lang.init reads it.
         /// </summary>
-        public static string dwClientLang;
+        public static string szClientLang;
 
         /// <summary>
         /// The key under HKEY_CURRENT_USER where Program records the client version and folder.

@@ -53,14 +53,14 @@ namespace Patcher
         public static Bitmap canceldownload_btn_press;
 
         /// <summary>
-        /// Any value of Form1.dwClientLang other than "en" falls through to the Thai branch, so an
+        /// Any value of Form1.szClientLang other than "en" falls through to the Thai branch, so an
         /// unknown or empty code gives Thai. The indexer overwrites entries, so calling init again
         /// replaces each text instead of throwing on a duplicate key.
         /// </summary>
         public static void init()
         {
             /* ภาษาอังกฤษ */
-            if (Form1.dwClientLang == "en")
+            if (Form1.szClientLang == "en")
             {
 
 				// Placeholders here are filled by Text through literal "{n}" replacement, not

@@ -72,7 +72,7 @@ namespace Patcher
             }
 
             StreamReader file = null;
-            String Lang = null;
+            String ClientLang = null;
             bool NeedSelectLanguage = false;
 
             try
@@ -83,14 +83,14 @@ namespace Patcher
                 // If parsing fails, TryParse sets the version to 0, and that value is still
                 // written to the registry below.
                 int.TryParse(file.ReadLine(), out Form1.dwClientVer);
-                Lang = file.ReadLine();
+                ClientLang = file.ReadLine();
 
                 // A missing second line gives null, which fails both comparisons, so the user is
                 // asked for a language.
-                if (Lang == String.Empty || (Lang != "th" && Lang != "en"))
+                if (ClientLang == String.Empty || (ClientLang != "th" && ClientLang != "en"))
                     NeedSelectLanguage = true;
                 else
-                    Form1.dwClientLang = Lang;
+                    Form1.szClientLang = ClientLang;
 
             }
             catch

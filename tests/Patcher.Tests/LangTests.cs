@@ -10,7 +10,7 @@ namespace Patcher.Tests
     {
         static List<string> InitKeys(string szLang)
         {
-            Form1.dwClientLang = szLang;
+            Form1.szClientLang = szLang;
             Lang.dict.Clear();
             Lang.init();
             return Lang.dict.Keys.OrderBy(key => key).ToList();
